@@ -67,10 +67,10 @@ namespace MIBERA.Workflow.Tests
         [Fact]
         public void EmptyCreatorTerminatesAtTheAutoAssignStep()
         {
-            Start("", "1");
+            Program.StartWorkflow(runtime, "Initiator=akhan", "wfRadioButtonList12394Value=1");
 
             Assert.Empty(documentService.Assignments);
-            Assert.StartsWith("terminated: autoAssignActivity1", end);
+            Assert.Equal("terminated: autoAssignActivity1: no manager found for employee ''.", end);
         }
 
         [Fact]

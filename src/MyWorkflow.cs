@@ -250,7 +250,7 @@ namespace MIBERA
             this.managerActivity2.ManagerUserName = null;
             this.managerActivity2.Name = "managerActivity2";
             this.managerActivity2.Position = "";
-            this.managerActivity2.SetBinding(ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind1)));
+            this.managerActivity2.SetBinding(ManagerActivity.EmployeeUserNameProperty, activitybind1);
 
             this.approveDocumentActivity10.ActionTitle = "Approve";
             this.approveDocumentActivity10.Document = null;
@@ -292,7 +292,7 @@ namespace MIBERA
             this.managerActivity3.ManagerUserName = null;
             this.managerActivity3.Name = "managerActivity3";
             this.managerActivity3.Position = "";
-            this.managerActivity3.SetBinding(ManagerActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind2)));
+            this.managerActivity3.SetBinding(ManagerActivity.EmployeeUserNameProperty, activitybind2);
 
             this.approveDocumentActivity1.ActionTitle = "Approve";
             this.approveDocumentActivity1.Document = null;
@@ -383,7 +383,7 @@ namespace MIBERA
             activitybind3.Path = "ctrlDDLCreatorValue";
             this.autoAssignActivity2.ManagerUserName = null;
             this.autoAssignActivity2.Name = "autoAssignActivity2";
-            this.autoAssignActivity2.SetBinding(AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind3)));
+            this.autoAssignActivity2.SetBinding(AutoAssignActivity.EmployeeUserNameProperty, activitybind3);
 
             this.listenActivity3.Activities.Add(this.eventDrivenActivity5);
             this.listenActivity3.Activities.Add(this.eventDrivenActivity6);
@@ -402,7 +402,7 @@ namespace MIBERA
             activitybind4.Path = "ctrlDDLCreatorValue";
             this.autoAssignActivity1.ManagerUserName = null;
             this.autoAssignActivity1.Name = "autoAssignActivity1";
-            this.autoAssignActivity1.SetBinding(AutoAssignActivity.EmployeeUserNameProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind4)));
+            this.autoAssignActivity1.SetBinding(AutoAssignActivity.EmployeeUserNameProperty, activitybind4);
 
             this.eventDrivenActivity12.Activities.Add(this.rejectDocumentActivity6);
             this.eventDrivenActivity12.Activities.Add(this.terminateActivity6);

@@ -50,7 +50,7 @@ namespace MIBERA
             MIBERA.Workflow.Activities.Parameter parameter6 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter7 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter8 = new MIBERA.Workflow.Activities.Parameter();
-            System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> dynamicpropertyalist1 = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
+            System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> dynamicpropertylist1 = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
             this.terminateActivity5 = new System.Workflow.ComponentModel.TerminateActivity();
             this.rejectDocumentActivity5 = new MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity5 = new MIBERA.Workflow.Activities.ApproveDocumentActivity();
@@ -467,15 +467,15 @@ namespace MIBERA
             parameter8.Name = "ctrlOrderNumberTBValue";
             parameter8.Type = MIBERA.Workflow.Activities.ParameterType.Normal;
             parameter8.Value = "";
-            dynamicpropertyalist1.Add(parameter1);
-            dynamicpropertyalist1.Add(parameter2);
-            dynamicpropertyalist1.Add(parameter3);
-            dynamicpropertyalist1.Add(parameter4);
-            dynamicpropertyalist1.Add(parameter5);
-            dynamicpropertyalist1.Add(parameter6);
-            dynamicpropertyalist1.Add(parameter7);
-            dynamicpropertyalist1.Add(parameter8);
-            this.importPageActivity1.DynamicProperties = dynamicpropertyalist1;
+            dynamicpropertylist1.Add(parameter1);
+            dynamicpropertylist1.Add(parameter2);
+            dynamicpropertylist1.Add(parameter3);
+            dynamicpropertylist1.Add(parameter4);
+            dynamicpropertylist1.Add(parameter5);
+            dynamicpropertylist1.Add(parameter6);
+            dynamicpropertylist1.Add(parameter7);
+            dynamicpropertylist1.Add(parameter8);
+            this.importPageActivity1.DynamicProperties = dynamicpropertylist1;
             this.importPageActivity1.FilePath = "C:\\inetpub\\wwwroot\\Workflow\\web\\UserForms\\NonstockReceipt.aspx";
             this.importPageActivity1.Name = "importPageActivity1";
 
